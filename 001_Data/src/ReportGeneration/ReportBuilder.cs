@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using GEst.Common;
-using ReportingModels;
+using ReportModel;
 
 namespace ReportGeneration
 {

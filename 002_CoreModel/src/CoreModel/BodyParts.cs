@@ -16,7 +16,7 @@ namespace CoreModel
 	/// <summary>
 	/// Every entity must supply its query text and its XML form.
 	/// </summary>
-	public abstract class BaseEntity
+	public abstract partial class BaseEntity
 	{
 		/// <summary>
 		/// Private, so derived classes cannot reach it.

@@ -24,6 +24,57 @@ public class CommandWriter : TextWriter
     public bool Flushing;
     private static volatile Task pendingTask;
 
+    public CommandWriter(string label, CommandHandler commandHandler, bool enabled)
+    {
+        this.label = label;
+        this.commandHandler = commandHandler;
+        this.enabled = enabled;
+        Buffer = new StringBuilder();
+        pending = new StringBuilder();
+    }
+
+    public override void Write(char value) => Write(new StringCharReader { text = value.ToString() }, 0, 1);
+
+    public override void Write(char[] buffer, int index, int count) => Write(new CharArrayReader { buffer = buffer }, index, count);
+
+    public override void Write(string value)
+    {
+        if (value != null)
+            Write(new StringCharReader { text = value }, 0, value.Length);
+    }
+
+    /// <summary>
+    /// Passes on a line under way that has no line end yet.
+    /// </summary>
+    public override void Flush()
+    {
+        if (pending.Length > 0)
+            PassOn();
+    }
+
+    /// <summary>
+    /// Appends to Buffer and passes each line, without its line end, to the handler as one command.
+    /// </summary>
+    private void Write<TSource>(TSource source, int index, int count) where TSource : ICharSource
+    {
+        for (int i = index; i < index + count; i++)
+        {
+            char c = source[i];
+            Buffer.Append(c);
+            if (c == '\n')
+                PassOn();
+            else if (c != '\r')
+                pending.Append(c);
+        }
+    }
+
+    private void PassOn()
+    {
+        if (enabled)
+            commandHandler(pending.ToString());
+        pending.Clear();
+    }
+
     /// <summary>
     /// Lets one routine index a char array or a string alike.
     /// </summary>
