@@ -21,7 +21,7 @@ public class EntityTests
             RootNode = new Node { DisplayName = "root", Children = new ArrayList { 7 } }
         };
 
-        var element = (XmlElement)entry.ToXml(document);
+        var element = entry.ToXml(document);
 
         Assert.Null(element.ParentNode);
         Assert.Equal("<ConfigEntry DisplayName=\"main\"><Names><Item>first</Item><Node Index=\"3\" /></Names>"
